@@ -1,0 +1,2 @@
+// Unity's part: three minutes of engine time.
+new AdScript().Play(180);
