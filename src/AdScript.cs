@@ -17,13 +17,13 @@ public class AdScript : MonoBehaviour {
 	public void showInterstitialAd(){//this function show interstitial ad
 		if(interstitial.IsLoaded()){
 		interstitial.Show();
-	}}
+	}else HandleOnAdClosed(null,null);}
 
 	private void showBannerAd(){
 		string adUnitId = "ca-app-pub-0000000000000000/0000000000";	//it is ad id of banner
 		AdRequest request= new AdRequest.Builder().Build();
-		BannerView banner= new BannerView(adUnitId,AdSize.Banner,AdPosition.Top);
-		banner.LoadAd(request);
+		bannerView= new BannerView(adUnitId,AdSize.Banner,AdPosition.Top);
+		bannerView.LoadAd(request);
 	}
 
 	private void RequestInterstitialAds(){

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: Play runs Start and Invokes in one-second frames of engine time.
+// Stand-in for the Unity engine: Play runs Start and Invokes in one-second frames.
 using System.Collections.Generic;
 using System.Reflection;
 namespace UnityEngine {
